@@ -1,0 +1,5 @@
+namespace SilverlightApplication1 {
+    public class MyObject {
+        public object Value { get; set; }
+    }
+}
